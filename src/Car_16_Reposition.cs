@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Car_16_Reposition : MonoBehaviour
+{
+    public GameObject Car16;
+    private bool en;
+    public Car_16_Reposition()
+    {
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+    }
+
+    public virtual void OnTriggerEnter(Collider other)
+    {
+        if (other.gameObject.collider.tag == "Player")
+        {
+            // Disable goes first. Reposition only sets a flag, and the move happens in the
+            // receiver's next Update.
+            Car16.SendMessage("Car_Disable");
+            Car16.SendMessage("Reposition");
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}
