@@ -15,9 +15,12 @@ public class camera_cast : UnityEngine.MonoBehaviour {
         if (Hit.transform != null) {
             if (Hit.collider.gameObject.name.Equals("Paon")) {
                 // Looking at Paon for over half a second sends start_stop to this object's
-                // grandparent. Looking at anything else restarts that count.
+                // grandparent, once, and the count starts over. Looking at anything else restarts it.
                 tame += UnityEngine.Time.deltaTime;
-                if (tame > 0.5f) gameObject.transform.parent.gameObject.transform.parent.gameObject.SendMessage("start_stop");
+                if (tame > 0.5f) {
+                    gameObject.transform.parent.gameObject.transform.parent.gameObject.SendMessage("start_stop");
+                    tame = 0;
+                }
             } else tame = 0;
             if (Hit.collider.gameObject.tag == "Music" && !is_music) {
                 UnityEngine.Debug.Log("abcd");
