@@ -39,6 +39,9 @@ namespace UnityEngine
 
 		public static void Write(string line) => Log.Add(line);
 
+		/// <summary>The object of that name in the scene, active or not.</summary>
+		public static GameObject Find(string name) => Objects.FirstOrDefault(o => o.name == name);
+
 		/// <summary>Empties the scene and the engine's state, for a test.</summary>
 		public static void Reset()
 		{
