@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using Xunit;
 
@@ -28,13 +29,13 @@ public abstract class EngineTest
 	protected static T Set<T>(T component, params object[] namesAndValues)
 	{
 		for (int i = 0; i < namesAndValues.Length; i += 2)
-			typeof(T).GetField((string)namesAndValues[i]).SetValue(component, namesAndValues[i + 1]);
+			component.GetType().GetField((string)namesAndValues[i]).SetValue(component, namesAndValues[i + 1]);
 		return component;
 	}
 
 	/// <summary>One of Movement_Car1..4 on the car, with its tyres, indicator and Animator.</summary>
-	protected static T Movement<T>(GameObject car, GameObject player, float speed) where T : MonoBehaviour =>
-		Set(car.AddComponent<T>(), "speed", speed, "left_tyre", Child("left_tyre", car), "right_tyre", Child("right_tyre", car),
+	protected static Component Movement(Type type, GameObject car, GameObject player, float speed) =>
+		Set(car.AddComponent(type), "speed", speed, "left_tyre", Child("left_tyre", car), "right_tyre", Child("right_tyre", car),
 			"indicator", Child("indicator", car), "Player", player, "anim", car.AddComponent<Animator>());
 
 	protected static void Put(GameObject go, float x, float y, float z) => go.transform.position = new Vector3(x, y, z);

@@ -9,7 +9,12 @@ namespace com.example.googleplayplugin
 		bool loaded;
 
 		/// <summary>Asks for an interstitial, which is then loaded.</summary>
-		public void playintads(string unitId) => loaded = true;
+		public void playintads(string unitId)
+		{
+			loaded = true;
+			Debug.Log("playads: interstitial loaded");
+		}
+
 		public bool isInterstitialLoaded() => loaded;
 
 		public void displayInterstitial()
