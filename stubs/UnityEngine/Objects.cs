@@ -59,7 +59,6 @@ namespace UnityEngine
 		public Transform transform => gameObject.transform;
 		public string tag => gameObject.tag;
 		public AudioSource audio => GetComponent<AudioSource>();
-		public Collider collider => GetComponent<Collider>();
 		public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
 		public void SendMessage(string methodName) => gameObject.SendMessage(methodName);
 	}
