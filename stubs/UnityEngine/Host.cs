@@ -31,7 +31,6 @@ namespace UnityEngine
 
 		internal class Routine
 		{
-			public MonoBehaviour owner;
 			public IEnumerator body;
 			public float at;
 			public int frame;
@@ -45,9 +44,7 @@ namespace UnityEngine
 		/// <summary>Empties the scene and the engine's state, for a test.</summary>
 		public static void Reset()
 		{
-			Objects.Clear();
-			routines.Clear();
-			touching.Clear();
+			Empty();
 			Log.Clear();
 			Drawn.Clear();
 			Keys.Clear();
@@ -70,11 +67,16 @@ namespace UnityEngine
 				Write($"Level '{name}' couldn't be loaded because it has not been added to the build settings.");
 				return;
 			}
+			Empty();
+			build();
+			Write($"Loaded level {name}");
+		}
+
+		static void Empty()
+		{
 			Objects.Clear();
 			routines.Clear();
 			touching.Clear();
-			build();
-			Write($"Loaded level {name}");
 		}
 
 		/// <summary>Frames of 1/60 s for the given seconds of unscaled time, or until the game quits.</summary>

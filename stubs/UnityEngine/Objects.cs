@@ -66,7 +66,7 @@ namespace UnityEngine
 	public class MonoBehaviour : Component
 	{
 		internal bool awoken, started;
-		public void StartCoroutine(IEnumerator routine) => Host.Step(new Host.Routine { owner = this, body = routine });
+		public void StartCoroutine(IEnumerator routine) => Host.Step(new Host.Routine { body = routine });
 		public void StartCoroutine_Auto(IEnumerator routine) => StartCoroutine(routine);
 	}
 
