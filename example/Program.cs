@@ -118,8 +118,9 @@ static class Program
 		Add(tunnel, "Tunnel_Sound");
 		Add(Box("Sea_Sound_OFF", 10 * row++, 100, 0, true), "Sea_Sound_OFF", "Sea_Sound", sea, "Tunnel_Sound", tunnel);
 
-		// Each car: its Resposition class puts it at its start pose on the first frame, one of
-		// Movement_Car1..4 drives it, and its start and reset triggers stand in the row.
+		// Each car is made in a row below the ride, apart from the Player and the other cars; its
+		// Resposition class puts it at its start pose on the first Update, one of Movement_Car1..4
+		// drives it, and its start and reset triggers stand in the row.
 		var cars = Enumerable.Range(3, 17).Select(n => ($"Car{n}", n == 4 ? "Car4_Enable" : $"Car_{n}_Enable", $"Car_{n}_Reposition", $"Resposition_Car{n}"))
 			.Concat(new[] { "Armor1", "Armor2", "Lolvo1" }.Select(a => (a, $"{a}_Enable", $"{a}_Reposition", $"Resposition_{a}")))
 			.Concat(Enumerable.Range(1, 4).Select(n => ($"Indi_Car{n}", $"Indi_Car_{n}_Enable", $"Indi_Car_{n}_Reposition", $"Indi_Resposition_Car{n}")))
@@ -128,7 +129,7 @@ static class Program
 		foreach (var (name, start, reset, pose) in cars)
 		{
 			int kind = (i + 1) % 4 + 1;
-			var car = Box(name, 0, 0, 0, i < 4);
+			var car = Box(name, 10 * i, -200, 0, i < 4);
 			GameObject left = Make("left_tyre", 0, 0, 0, car), right = Make("right_tyre", 0, 0, 0, car);
 			if (name == "Lolvo1") foreach (var tyre in new[] { left, right }) Add(tyre, "Tyre_RotationLolvo", "speed", 200f);
 			Add(car, $"Movement_Car{kind}", "speed", 5f, "left_tyre", left, "right_tyre", right,
