@@ -41,32 +41,28 @@ public class Stairing_Rotation : MonoBehaviour
 
 	public virtual void Stairing_Left_Long ()
 	{
-		side = 1;
-		turn_time = long_time;
-		tame = 0;
-		en_turn = true;
+		Turn (1, long_time);
 	}
 
 	public virtual void Stairing_Left_Short ()
 	{
-		side = 1;
-		turn_time = short_time;
-		tame = 0;
-		en_turn = true;
+		Turn (1, short_time);
 	}
 
 	public virtual void Stairing_Right_Long ()
 	{
-		side = -1;
-		turn_time = long_time;
-		tame = 0;
-		en_turn = true;
+		Turn (-1, long_time);
 	}
 
 	public virtual void Stairing_Right_Short ()
 	{
-		side = -1;
-		turn_time = short_time;
+		Turn (-1, short_time);
+	}
+
+	private void Turn (float to_side, float time)
+	{
+		side = to_side;
+		turn_time = time;
 		tame = 0;
 		en_turn = true;
 	}
