@@ -108,9 +108,10 @@ public class Movement_Car1 : MonoBehaviour
 
 				anim.SetInteger ("Turn", 0);
 
-				// Any indicator coroutine still waiting can set its flags again, but nothing
-				// blinks after this because en_indicator gates them.
+				// The indicator is switched off. Any indicator coroutine still waiting can set its
+				// flags again, but nothing blinks after this because en_indicator gates them.
 				en_indicator = false;
+				indicator.SetActive (false);
 
 			}
 		}

@@ -110,6 +110,7 @@ public class Movement_Car2 : MonoBehaviour
 								anim.SetInteger("Turn",0);
 				
 								en_indicator = false;
+								indicator.SetActive (false);
 			
 				}
 				}

@@ -112,6 +112,7 @@ public class Movement_Car3 : MonoBehaviour
 				anim.SetInteger("Turn",0);
 				
 				en_indicator = false;
+				indicator.SetActive (false);
 				
 			}
 		}

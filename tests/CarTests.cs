@@ -106,6 +106,7 @@ public class CarTests : EngineTest
 		Host.Frame();
 		player.SendMessage("SlowSpeed");
 		car.SendMessage("Indicator");
+		Host.Run(0.25f);
 		car.SendMessage("Turn");
 		Host.Run(1.9f);
 		Assert.Equal(0, anim.GetInteger("Turn"));
@@ -117,10 +118,9 @@ public class CarTests : EngineTest
 		Host.Run(0.2f);
 		Assert.Equal(0, anim.GetInteger("Turn"));
 		float z = player.transform.position.z;
-		bool lit = indicator.activeSelf;
 		Host.Run(0.5f);
 		Assert.Equal(5, player.transform.position.z - z, 1);
-		Assert.Equal(lit, indicator.activeSelf);
+		Assert.False(indicator.activeSelf);
 	}
 
 	[Theory]
