@@ -19,10 +19,9 @@ public class Tyre_RotationLolvo : MonoBehaviour
 	
 	public virtual void Update ()
 	{
-		// Rebuilding euler angles each frame can be affected by Unity's angle normalisation when x
-		// passes plus or minus 90 degrees.
-		transform.eulerAngles = new Vector3 (transform.eulerAngles.x - Time.deltaTime * speed, 
-		                                 transform.eulerAngles.y , transform.eulerAngles.z);
+		// Turned about its own x axis: euler angles read back with x past 90 degrees come with y and
+		// z a half turn on, so rebuilding them each frame would stall the spin near 270 degrees.
+		transform.Rotate (-Time.deltaTime * speed, 0, 0);
 	}
 	
 	

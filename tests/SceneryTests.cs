@@ -149,5 +149,7 @@ public class SceneryTests : EngineTest
 		Assert.Equal(315, tyre.transform.eulerAngles.z, 3);
 		Assert.Equal(315, lolvo.transform.eulerAngles.x, 3);
 		Assert.Equal(-0.05f, dino.transform.position.z, 5);
+		Host.Run(1.5f);
+		Assert.Equal(-1, lolvo.transform.TransformDirection(Vector3.forward).z, 3);
 	}
 }

@@ -87,11 +87,17 @@ namespace UnityEngine
 			}
 		}
 
-		/// <summary>Kept within 0 to 360 degrees, as the engine gives them back.</summary>
+		/// <summary>Given back as the engine gives them: within 0 to 360 degrees, with x within 90 of 0,
+		/// as an x past that turns the same as 180 - x with y and z a half turn on.</summary>
 		public Vector3 eulerAngles
 		{
 			get => euler;
-			set => euler = new Vector3(Wrap(value.x), Wrap(value.y), Wrap(value.z));
+			set
+			{
+				float x = Wrap(value.x);
+				euler = x > 90 && x < 270 ? new Vector3(Wrap(180 - x), Wrap(value.y + 180), Wrap(value.z + 180))
+					: new Vector3(x, Wrap(value.y), Wrap(value.z));
+			}
 		}
 
 		static float Wrap(float a) => (a % 360 + 360) % 360;
@@ -109,6 +115,15 @@ namespace UnityEngine
 		}
 
 		public Vector3 TransformDirection(Vector3 direction) => Quaternion.Euler(euler.x, euler.y, euler.z) * direction;
+
+		/// <summary>Turns by these euler angles about the object's own axes.</summary>
+		public void Rotate(float x, float y, float z)
+		{
+			var by = Quaternion.Euler(x, y, z);
+			Vector3 f = TransformDirection(by * Vector3.forward), r = TransformDirection(by * Vector3.right), u = TransformDirection(by * new Vector3(0, 1, 0));
+			float d = 180 / MathF.PI;
+			eulerAngles = new Vector3(MathF.Asin(Math.Clamp(-f.y, -1, 1)) * d, MathF.Atan2(f.x, f.z) * d, MathF.Atan2(r.y, u.y) * d);
+		}
 	}
 
 	/// <summary>A box of the given size at its object's position.</summary>
