@@ -42,13 +42,13 @@ public class Music_button : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		Music_button.AutoResize(this.width, this.height);
-		if (this.En1 && GUI.Button(new Rect((float)1170, (float)700, (float)93, (float)97), string.Empty, this.Music))
+		if (this.En1 && GUI.Button(new Rect(1170, 700, 93, 97), string.Empty, this.Music))
 		{
 			this.Music_ON_OFF.SendMessage("Music_ON_OFF");
 			this.En1 = false;
 			this.En2 = true;
 		}
-		if (this.En2 && GUI.Button(new Rect((float)1170, (float)700, (float)93, (float)97), string.Empty, this.Music_Hover))
+		if (this.En2 && GUI.Button(new Rect(1170, 700, 93, 97), string.Empty, this.Music_Hover))
 		{
 			this.Music_ON_OFF.SendMessage("Music_ON_OFF");
 			this.En2 = false;

@@ -25,8 +25,8 @@ public class PauseWithoutGyroA : MonoBehaviour
 
 	public PauseWithoutGyroA()
 	{
-		this.native_width = (float)1280;
-		this.native_height = (float)800;
+		this.native_width = 1280;
+		this.native_height = 800;
 	}
 
 	/// <summary>
@@ -35,14 +35,14 @@ public class PauseWithoutGyroA : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		float x = (float)Screen.width / this.native_width;
-		float y = (float)Screen.height / this.native_height;
-		GUI.matrix = Matrix4x4.TRS(new Vector3((float)0, (float)0, (float)0), Quaternion.identity, new Vector3(x, y, (float)1));
+		float x = Screen.width / this.native_width;
+		float y = Screen.height / this.native_height;
+		GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(x, y, 1));
 		if (this.isgp)
 		{
 			// This centres the texture on (640, 400). A 400x300 texture starts at (440, 250).
-			GUI.DrawTexture(new Rect((float)(640 - this.gp_tex.width / 2), (float)(400 - this.gp_tex.height / 2), (float)this.gp_tex.width, (float)this.gp_tex.height), this.gp_tex);
-			if (GUI.Button(new Rect((float)450, (float)350, (float)387, (float)132), string.Empty, this.menu_btn))
+			GUI.DrawTexture(new Rect(640 - this.gp_tex.width / 2, 400 - this.gp_tex.height / 2, this.gp_tex.width, this.gp_tex.height), this.gp_tex);
+			if (GUI.Button(new Rect(450, 350, 387, 132), string.Empty, this.menu_btn))
 			{
 				this.gameObject.SendMessage("Enable_Rot");
 				this.inter1.SetActive(true);
@@ -51,13 +51,13 @@ public class PauseWithoutGyroA : MonoBehaviour
 				AudioListener.pause = false;
 				// timeScale is global and survives a scene load, so it must go back to 1 before
 				// the menu loads.
-				Time.timeScale = (float)1;
+				Time.timeScale = 1;
 				Application.LoadLevel("Menu");
 			}
-			if (GUI.Button(new Rect((float)450, (float)490, (float)387, (float)132), string.Empty, this.resume))
+			if (GUI.Button(new Rect(450, 490, 387, 132), string.Empty, this.resume))
 			{
 				this.gameObject.SendMessage("Enable_Rot");
-				Time.timeScale = (float)1;
+				Time.timeScale = 1;
 				this.inter1.SetActive(true);
 				this.inter2.SetActive(true);
 				this.inter3.SetActive(true);
@@ -75,7 +75,7 @@ public class PauseWithoutGyroA : MonoBehaviour
 			// does.
 			if (this.isgp)
 			{
-				Time.timeScale = (float)1;
+				Time.timeScale = 1;
 				AudioListener.pause = false;
 				this.gameObject.SendMessage("Enable_Rot");
 				this.inter1.SetActive(true);
@@ -92,7 +92,7 @@ public class PauseWithoutGyroA : MonoBehaviour
 				this.inter2.SetActive(false);
 				this.inter3.SetActive(false);
 				// OnGUI still runs at timeScale 0, so the pause buttons keep working.
-				Time.timeScale = (float)0;
+				Time.timeScale = 0;
 				AudioListener.pause = true;
 				this.isgp = true;
 			}

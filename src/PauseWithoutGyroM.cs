@@ -19,8 +19,8 @@ public class PauseWithoutGyroM : MonoBehaviour
 
 	public PauseWithoutGyroM()
 	{
-		this.native_width = (float)1280;
-		this.native_height = (float)800;
+		this.native_width = 1280;
+		this.native_height = 800;
 	}
 
 	/// <summary>
@@ -28,27 +28,27 @@ public class PauseWithoutGyroM : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		float x = (float)Screen.width / this.native_width;
-		float y = (float)Screen.height / this.native_height;
-		GUI.matrix = Matrix4x4.TRS(new Vector3((float)0, (float)0, (float)0), Quaternion.identity, new Vector3(x, y, (float)1));
+		float x = Screen.width / this.native_width;
+		float y = Screen.height / this.native_height;
+		GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(x, y, 1));
 		if (this.isgp)
 		{
 			// The rect is fixed and does not follow the texture size. Its centre, 176 + 929/2 and
 			// 151 + 498/2, is about (640, 400).
-			GUI.DrawTexture(new Rect((float)176, (float)151, (float)929, (float)498), this.gp_tex);
-			if (GUI.Button(new Rect((float)450, (float)350, (float)387, (float)132), string.Empty, this.menu_btn))
+			GUI.DrawTexture(new Rect(176, 151, 929, 498), this.gp_tex);
+			if (GUI.Button(new Rect(450, 350, 387, 132), string.Empty, this.menu_btn))
 			{
 				this.gameObject.SendMessage("Enable_Rot");
 				AudioListener.pause = false;
 				// timeScale is global and survives a scene load, so it is reset before the menu
 				// loads.
-				Time.timeScale = (float)1;
+				Time.timeScale = 1;
 				Application.LoadLevel("Menu");
 			}
-			if (GUI.Button(new Rect((float)450, (float)490, (float)387, (float)132), string.Empty, this.resume))
+			if (GUI.Button(new Rect(450, 490, 387, 132), string.Empty, this.resume))
 			{
 				this.gameObject.SendMessage("Enable_Rot");
-				Time.timeScale = (float)1;
+				Time.timeScale = 1;
 				AudioListener.pause = false;
 				this.isgp = false;
 			}
@@ -62,7 +62,7 @@ public class PauseWithoutGyroM : MonoBehaviour
 			// A second Escape press while paused resumes play.
 			if (this.isgp)
 			{
-				Time.timeScale = (float)1;
+				Time.timeScale = 1;
 				AudioListener.pause = false;
 				this.gameObject.SendMessage("Enable_Rot");
 				this.isgp = false;
@@ -77,7 +77,7 @@ public class PauseWithoutGyroM : MonoBehaviour
 					HZInterstitialAd.show(string.Empty);
 				}
 				this.gameObject.SendMessage("Disable_Rot");
-				Time.timeScale = (float)0;
+				Time.timeScale = 0;
 				AudioListener.pause = true;
 				this.isgp = true;
 			}

@@ -17,7 +17,7 @@ public class Resposition_Car_02 : MonoBehaviour
 		if (this.en)
 		{
 			this.transform.position = new Vector3(-115.5982f, 15.9132f, 150.6267f);
-			this.transform.eulerAngles = new Vector3((float)0, (float)190, (float)0);
+			this.transform.eulerAngles = new Vector3(0, 190, 0);
 			this.en = false;
 		}
 	}

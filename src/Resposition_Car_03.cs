@@ -17,7 +17,7 @@ public class Resposition_Car_03 : MonoBehaviour
 		if (this.en)
 		{
 			this.transform.position = new Vector3(-25.06587f, 15.4747f, 101.0606f);
-			this.transform.eulerAngles = new Vector3(-2.51f, 264.2451f, (float)0);
+			this.transform.eulerAngles = new Vector3(-2.51f, 264.2451f, 0);
 			this.en = false;
 		}
 	}
