@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 [Serializable]
 public class Music_button : MonoBehaviour
 {
@@ -62,7 +61,7 @@ public class Music_button : MonoBehaviour
 	/// </summary>
 	public static void AutoResize(int screenWidth, int screenHeight)
 	{
-		Vector2 rhs = new Vector2((float)Screen.width / UnityBuiltins.parseFloat(screenWidth), (float)Screen.height / UnityBuiltins.parseFloat(screenHeight));
+		Vector2 rhs = new Vector2(Screen.width / (float)screenWidth, Screen.height / (float)screenHeight);
 		GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(rhs.x, rhs.y, 1f));
 	}
 }
