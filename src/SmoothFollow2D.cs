@@ -11,13 +11,9 @@ public class SmoothFollow2D : UnityEngine.MonoBehaviour {
     /// between frames because SmoothDamp reads and updates it through ref.
     /// </summary>
     public virtual void Update() {
-        float newX = UnityEngine.Mathf.SmoothDamp(thisTransform.position.x, target.position.x, ref velocity.x, smoothTime);
         UnityEngine.Vector3 position = thisTransform.position;
-        position.x = newX;
-        thisTransform.position = position;
-        float newY = UnityEngine.Mathf.SmoothDamp(thisTransform.position.y, target.position.y, ref velocity.y, smoothTime);
-        position = thisTransform.position;
-        position.y = newY;
+        position.x = UnityEngine.Mathf.SmoothDamp(position.x, target.position.x, ref velocity.x, smoothTime);
+        position.y = UnityEngine.Mathf.SmoothDamp(position.y, target.position.y, ref velocity.y, smoothTime);
         thisTransform.position = position;
     }
 }

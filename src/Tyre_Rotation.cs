@@ -8,9 +8,8 @@ public class Tyre_Rotation : UnityEngine.MonoBehaviour {
     public virtual void Update() {
         // Turns the wheel by speed degrees per second, decreasing z. For example, speed 90 gives a
         // quarter turn each second.
-        float newZ = transform.eulerAngles.z - UnityEngine.Time.deltaTime * speed;
         UnityEngine.Vector3 angles = transform.eulerAngles;
-        angles.z = newZ;
+        angles.z -= UnityEngine.Time.deltaTime * speed;
         transform.eulerAngles = angles;
     }
 }

@@ -14,14 +14,12 @@ public class chachu : UnityEngine.MonoBehaviour {
     /// </summary>
     public virtual void OnTriggerEnter(UnityEngine.Collider other) {
         if (other.gameObject.name.Equals("titu1")) {
-            float newZ = rod1.transform.position.z + 2067.6f;
             UnityEngine.Vector3 position = rod2.transform.position;
-            position.z = newZ;
+            position.z = rod1.transform.position.z + 2067.6f;
             rod2.transform.position = position;
         } else if (other.gameObject.name.Equals("titu2")) {
-            float newZ = rod2.transform.position.z + 2067.6f;
             UnityEngine.Vector3 position = rod1.transform.position;
-            position.z = newZ;
+            position.z = rod2.transform.position.z + 2067.6f;
             rod1.transform.position = position;
         }
     }

@@ -6,9 +6,8 @@ public class move_dino_seedha : UnityEngine.MonoBehaviour {
     }
     public virtual void Update() {
         // Moves 0.05 per frame, not per second, so 60 fps gives 3 units a second.
-        float newZ = transform.position.z - 0.05f;
         UnityEngine.Vector3 position = transform.position;
-        position.z = newZ;
+        position.z -= 0.05f;
         transform.position = position;
     }
 }
