@@ -5,9 +5,9 @@ public class Music_Toggle : MonoBehaviour
 {
 	private bool music_is_on;
 
-	private bool music_is_off_1;
+	private bool en_play;
 
-	private bool music_is_off_2;
+	private bool en_stop;
 
 	public GameObject Music_Sprate;
 
@@ -22,17 +22,17 @@ public class Music_Toggle : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		if (this.music_is_off_1)
+		if (this.en_play)
 		{
 			this.audio.Play();
 			this.music_is_on = true;
-			this.music_is_off_1 = false;
+			this.en_play = false;
 		}
-		if (this.music_is_off_2)
+		if (this.en_stop)
 		{
 			this.audio.Stop();
 			this.music_is_on = false;
-			this.music_is_off_2 = false;
+			this.en_stop = false;
 		}
 	}
 
@@ -44,12 +44,12 @@ public class Music_Toggle : MonoBehaviour
 	{
 		if (this.music_is_on)
 		{
-			this.music_is_off_2 = true;
+			this.en_stop = true;
 			this.Music_Sprate.SendMessage("Music_Sprite_OFF");
 		}
 		if (!this.music_is_on)
 		{
-			this.music_is_off_1 = true;
+			this.en_play = true;
 			this.Music_Sprate.SendMessage("Music_Sprite_ON");
 		}
 	}

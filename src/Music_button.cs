@@ -9,9 +9,9 @@ public class Music_button : MonoBehaviour
 
 	public GameObject Music_ON_OFF;
 
-	private bool En1;
+	private bool en_music;
 
-	private bool En2;
+	private bool en_music_hover;
 
 	public int width;
 
@@ -25,9 +25,10 @@ public class Music_button : MonoBehaviour
 
 	public virtual void Start()
 	{
-		this.En1 = false;
-		// En1 and En2 always hold opposite values, so exactly one of the two buttons is drawn.
-		this.En2 = true;
+		this.en_music = false;
+		// en_music and en_music_hover always hold opposite values, so exactly one of the two
+		// buttons is drawn.
+		this.en_music_hover = true;
 	}
 
 	public virtual void Update()
@@ -41,17 +42,17 @@ public class Music_button : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		Music_button.AutoResize(this.width, this.height);
-		if (this.En1 && GUI.Button(new Rect(1170, 700, 93, 97), string.Empty, this.Music))
+		if (this.en_music && GUI.Button(new Rect(1170, 700, 93, 97), string.Empty, this.Music))
 		{
 			this.Music_ON_OFF.SendMessage("Music_ON_OFF");
-			this.En1 = false;
-			this.En2 = true;
+			this.en_music = false;
+			this.en_music_hover = true;
 		}
-		if (this.En2 && GUI.Button(new Rect(1170, 700, 93, 97), string.Empty, this.Music_Hover))
+		if (this.en_music_hover && GUI.Button(new Rect(1170, 700, 93, 97), string.Empty, this.Music_Hover))
 		{
 			this.Music_ON_OFF.SendMessage("Music_ON_OFF");
-			this.En2 = false;
-			this.En1 = true;
+			this.en_music_hover = false;
+			this.en_music = true;
 		}
 	}
 
@@ -61,7 +62,7 @@ public class Music_button : MonoBehaviour
 	/// </summary>
 	public static void AutoResize(int screenWidth, int screenHeight)
 	{
-		Vector2 rhs = new Vector2(Screen.width / (float)screenWidth, Screen.height / (float)screenHeight);
-		GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(rhs.x, rhs.y, 1f));
+		Vector2 resizeRatio = new Vector2(Screen.width / (float)screenWidth, Screen.height / (float)screenHeight);
+		GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3(resizeRatio.x, resizeRatio.y, 1f));
 	}
 }

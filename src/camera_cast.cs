@@ -31,12 +31,12 @@ public class camera_cast : UnityEngine.MonoBehaviour {
                     Music.SendMessage("Music_ON_OFF");
                     tame1 = 0;
                     is_music = true;
-                    StartCoroutine_Auto(mango_2());
+                    StartCoroutine_Auto(music_rest());
                 }
             }
         }
     }
-    public virtual System.Collections.IEnumerator mango_2() {
+    public virtual System.Collections.IEnumerator music_rest() {
         yield return new UnityEngine.WaitForSeconds(1f);
         is_music = false;
     }
