@@ -31,7 +31,7 @@ public class menu : UnityEngine.MonoBehaviour {
         UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(scaleX, scaleY, 1));
         // After Play is pressed, a full-screen button loads the level when tapped.
         if (loding) {
-            if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 0, 1280, 800), string.Empty, loading_)) UnityEngine.Application.LoadLevel("Dino_Jungle_patch3");
+            if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 0, native_width, native_height), string.Empty, loading_)) UnityEngine.Application.LoadLevel("Dino_Jungle_patch3");
         } else {
             UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 535, 1280, 265), patti);
             if (UnityEngine.GUI.Button(new UnityEngine.Rect(625, 702, 306, 98), string.Empty, play_btn)) {
